@@ -1,0 +1,61 @@
+namespace TalnoTo;
+
+public class SmerovePomery
+{
+    public string OR { get; set; }
+    public string SMSU { get; set; }
+    public string TU { get; set; }
+    public string DU { get; set; }
+    public string NazovDU { get; set; }
+    public string KategoriaTrate { get; set; }
+    public string Rozchod { get; set; }
+    public string TriediaciZnak { get; set; }
+    public string PopisTriediacehoZnaku { get; set; }
+    public string CisloKolaje { get; set; }
+    public string IndexKolaje { get; set; }
+    public string KmOdNeusek { get; set; }
+    public string KmDoNeusek { get; set; }
+    public string DlzkaNeusekM { get; set; }
+    public string KmOdSmerovyPomer { get; set; }
+    public string KmDoSmerovyPomer { get; set; }
+    public string DlzkaSmerovyPomerM { get; set; }
+    public string AbnormalitaM { get; set; }
+    public string Typ { get; set; }
+    public string DatumPoslednejZmeny { get; set; }
+    public string KmOdObluk { get; set; }
+    public string KmDoObluk { get; set; }
+    public string DlzkaDoMObluk { get; set; }
+    public string SmerObluka { get; set; }
+    public string PolomerM { get; set; }
+    public string PrevysenieMM { get; set; }
+    public string RozsirenieMM { get; set; }
+    public string ProjektovanaRychlostKmh { get; set; }
+    public string KmOdKruz { get; set; }
+    public string KmDoKruz { get; set; }
+    public string DlzkaDoKruzM { get; set; }
+    public string KmOdPrechodnica1 { get; set; }
+    public string KmDoPrechodnica1 { get; set; }
+    public string DlzkaPrechodnica1M { get; set; }
+    public string KmOdPrechodnica2 { get; set; }
+    public string KmDoPrechodnica2 { get; set; }
+    public string DlzkaPrechodnica2M { get; set; }
+    public string KmOdVzostupnica1 { get; set; }
+    public string KmDoVzostupnica1 { get; set; }
+    public string DlzkaVzostupnica1M { get; set; }
+    public string KmOdVzostupnica2 { get; set; }
+    public string KmDoVzostupnica2 { get; set; }
+    public string DlzkaVzostupnica2M { get; set; }
+    public string SuciniteleSklonuV { get; set; }
+    public string HodnotaSuciniteleSklonu { get; set; }
+    public string KmOdPrevysenie { get; set; }
+    public string KmDoPrevysenie { get; set; }
+    public string DlzkaPrevysenieM { get; set; }
+    public string TvarPrevysenie { get; set; }
+    public string SuciniteleSklonu2V { get; set; }
+    public string HodnotaSuciniteleSklonu2 { get; set; }
+    public string TypPrevysenia { get; set; }
+    public string NedostatokIMm { get; set; }
+    public string PrebytokEMm { get; set; }
+    public string DatumPoslednejZmenyObluk { get; set; }
+    public string Poznamka { get; set; }
+}
