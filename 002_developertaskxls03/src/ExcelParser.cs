@@ -1,9 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using TalnoTo;
+using Models;
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations.Schema;
+using static TalnoTo.DefinicneUseky;
 
 public class ExcelParser
 {
@@ -826,6 +831,37 @@ public class ExcelParser
             PriznakExistencieNastupist = Cell(row, 12),
             Poznamka = Cell(row, 13)
         });
+
+        WriteTable(definicneUseky);
+        WriteTable(priepusty);
+        WriteTable(obmedzujucePrvky);
+        WriteTable(premostenePrekazky);
+        WriteTable(svetlosti);
+        WriteTable(cudzieZariadenia);
+        WriteTable(kolaje);
+        WriteTable(materialSpodnejStavby);
+        WriteTable(nosneKonstrukcie);
+        WriteTable(kolajeNaNosnejKonstrukcii);
+        WriteTable(neusekoveInformacie);
+        WriteTable(tratoveRychlosti);
+        WriteTable(tratoveRychlostiVOpacnomSmer);
+        WriteTable(trvaloZnizeneTratoveRychlosti);
+        WriteTable(smerovePomery);
+        WriteTable(sklonovePomery);
+        WriteTable(kolajnice);
+        WriteTable(vyhybky);
+        WriteTable(tunely);
+        WriteTable(priecestia);
+        WriteTable(mosty);
+        WriteTable(dilatacneZariadenia);
+        WriteTable(tratoveUseky);
+        WriteTable(vnutrostatneBody);
+    }
+
+    private static void WriteTable<T>(List<T> rows)
+    {
+        string table = typeof(T).GetCustomAttribute<TableAttribute>()!.Name;
+        File.WriteAllText(table + ".json", JsonConvert.SerializeObject(rows, Formatting.Indented));
     }
 
     private static List<T> ReadSheet<T>(string path, int sheetIndex, int firstRow, Func<IRow, T> map)
