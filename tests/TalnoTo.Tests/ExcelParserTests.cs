@@ -47,6 +47,9 @@ public class ExcelParserTests
         Assert.Equal("ŽSR OR Žilina", (string?)cudzieZariadenie["spravca"]);
         Assert.Equal("Slovak Telekom, a.s.", (string?)cudzieZariadenie["spravca_zariadenia"]);
 
+        // SklonovePomery.xls: the gauge designation under the key that the other tables use
+        Assert.Equal("normálny", (string?)Table("sklonove_pomery")[0]["oznacenie_rozchodu"]);
+
         Directory.Delete(folder, true);
     }
 }

@@ -384,7 +384,7 @@ namespace TalnoTo {
         public string TypPriepustu { get; set; }
         [JsonProperty("druh_cudzieho_zariadenia")]
         public string DruhCudziehoZariadenia { get; set; }
-        [JsonProperty("spravca")]
+        [JsonProperty("spravca_zariadenia")]
         public string SpravcaZariadenia { get; set; }
         [JsonProperty("poznamka")]
         public string Poznamka { get; set; }

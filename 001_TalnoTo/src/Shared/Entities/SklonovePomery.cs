@@ -27,7 +27,7 @@ namespace TalnoTo
         [JsonProperty("rozchod")]
         public string Rozchod { get; set; } = null!;
 
-        [JsonProperty("oznamenie_rozchodu")]
+        [JsonProperty("oznacenie_rozchodu")]
         public string OznacenieRozchodu { get; set; } = null!;
 
         [JsonProperty("triediaci_znak")]

@@ -21,7 +21,7 @@ namespace TalnoTo
         public string? KategoriaTrate { get; set; }
         [JsonProperty("rozchod")]
         public string? Rozchod { get; set; }
-        [JsonProperty("oznamenie_rozchodu")]
+        [JsonProperty("oznacenie_rozchodu")]
         public string? OznacenieRozchodu { get; set; }
 
         [JsonProperty("triediaci_znak")]
