@@ -8,7 +8,6 @@ using TalnoTo;
 using Models;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations.Schema;
-using static TalnoTo.DefinicneUseky;
 
 public class ExcelParser
 {

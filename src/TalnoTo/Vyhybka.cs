@@ -1,5 +1,3 @@
-using System;
-using Newtonsoft;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations.Schema;
 
